@@ -3,6 +3,6 @@ using UnityEngine;
 public class SpriteBillboardRender : MonoBehaviour {
 	void Update () {
 		// Re-aimed every frame; Vector3.up keeps the image from rolling sideways.
-		transform.LookAt(Camera.main.transform.position, Vector3.up);
+		transform.LookAt(transform.position - (Camera.main.transform.position - transform.position), Vector3.up);
 	}
 }

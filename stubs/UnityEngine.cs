@@ -8,13 +8,13 @@ namespace UnityEngine;
 public struct Vector3(float x, float y, float z) {
 	public float x = x, y = y, z = z;
 	public static Vector3 up => new Vector3(0, 1, 0);
+	public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
 	internal N.Vector3 n => new N.Vector3(x, y, z);
 	public override string ToString() => $"({x:F2}, {y:F2}, {z:F2})";
 }
 
-public struct Quaternion {
-	internal N.Quaternion q;
-	internal Quaternion(N.Quaternion q) { this.q = q; }
+public struct Quaternion(N.Quaternion q) {
+	internal N.Quaternion q = q;
 	public static Quaternion AngleAxis(float angle, Vector3 axis) => new Quaternion(N.Quaternion.CreateFromAxisAngle(axis.n, angle * MathF.PI / 180));
 	public static Quaternion operator *(Quaternion a, Quaternion b) => new Quaternion(a.q * b.q);
 	public override string ToString() => $"({q.X:F2}, {q.Y:F2}, {q.Z:F2}, {q.W:F2})";
@@ -35,14 +35,12 @@ public class GameObject {
 	public Transform transform = new Transform();
 }
 
-public class Component {
+public class MonoBehaviour {
 	public Transform transform = new Transform();
 	public void SendMessage(string methodName) => GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(this, null);
 }
 
-public class MonoBehaviour : Component { }
-
-public class Camera : Component {
+public class Camera : MonoBehaviour {
 	public static Camera main;
 }
 
@@ -51,7 +49,6 @@ public static class Debug {
 }
 
 public static class GUI {
-	// The label the player presses in this frame.
 	public static string pressed;
 	public static bool Button(Rect position, string text) => text == pressed;
 }

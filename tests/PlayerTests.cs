@@ -19,6 +19,6 @@ public class PlayerTests {
 
 	[Fact]
 	public void SpriteFacesTheCamera() {
-		Assert.Contains("(0.00, 0.71, 0.00, 0.71)", Run("10,0,0"));
+		Assert.Contains("(0.00, -0.71, 0.00, 0.71)", Run("10,0,0"));
 	}
 }
